@@ -72,6 +72,7 @@ namespace TimerDotNet
             startTimerButton.Enabled = true;
             pauseTimerButton.Enabled = false;
             stopTimerButton.Enabled = false;
+            pauseTimerButton.Text = "Pause";
         }
 
         private bool startStopwatchButtonEnabled = true;
@@ -117,6 +118,7 @@ namespace TimerDotNet
             startStopwatchButton.Enabled = true;
             pauseStopwatchButton.Enabled = false;
             stopStopwatchButton.Enabled = false;
+            pauseStopwatchButton.Text = "Pause";
         }
 
         private string oldStopwatchText;
