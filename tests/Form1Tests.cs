@@ -97,13 +97,12 @@ namespace TimerDotNet.Tests
             Assert.IsFalse(this.Get<Button>("pauseTimerButton").Enabled);
         }
 
-        [TestCase("timer", "timerBox", "timerTimer", "01:02:03")]
-        [TestCase("stopwatch", "stopwatchBox", "stopWatchTimer", "00:00:00")]
-        public void PauseContinuesAndStopResetsThePauseButton(string name, string box, string timer, string time)
+        [TestCase("Timer", "timerBox", "timerTimer")]
+        [TestCase("Stopwatch", "stopwatchBox", "stopWatchTimer")]
+        public void PauseContinuesAndStopResetsThePauseButton(string title, string box, string timer)
         {
-            string title = char.ToUpper(name[0]) + name.Substring(1);
             Button pause = this.Get<Button>("pause" + title + "Button");
-            this.Get<MaskedTextBox>(box).Text = time;
+            this.Get<MaskedTextBox>(box).Text = "01:02:03";
             this.Call("start" + title + "Button_Click");
             this.Call("pause" + title + "Button_Click");
             Assert.IsFalse(this.Get<Timer>(timer).Enabled);
@@ -115,7 +114,7 @@ namespace TimerDotNet.Tests
             Assert.IsFalse(this.Get<Timer>(timer).Enabled);
             Assert.AreEqual("Pause", pause.Text);
             Assert.IsTrue(this.Get<Button>("start" + title + "Button").Enabled);
-            this.Get<MaskedTextBox>(box).Text = time;
+            this.Get<MaskedTextBox>(box).Text = "01:02:03";
             this.Call("start" + title + "Button_Click");
             this.Call("pause" + title + "Button_Click");
             Assert.IsFalse(this.Get<Timer>(timer).Enabled);
