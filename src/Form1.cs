@@ -137,14 +137,12 @@ namespace TimerDotNet
 
         private string StripColons(string text)
         {
-            string returnText;
-            returnText = text.Replace(":", "");
-            return returnText;
+            return text.Replace(":", "");
         }
 
         private string PreserveZeros(int num)
         {
-            string newNum, returnNum;
+            string newNum;
             int numZerosNeeded;
             string preZeros = "";
             newNum = num.ToString();
@@ -154,15 +152,13 @@ namespace TimerDotNet
                 preZeros = preZeros + "0";
             }
             newNum = preZeros + newNum;
-            returnNum = newNum;
-            return returnNum;
+            return newNum;
 
         }
 
 
         private int FixTime(int text)
         {
-            int returnText;
             string newText = text.ToString();
             int sec, min;
 
@@ -190,8 +186,7 @@ namespace TimerDotNet
                     text = text + 4000;
                 }
             }
-            returnText = text;
-            return returnText;
+            return text;
         }
 
         private void todoTab_Enter(object sender, EventArgs e)
@@ -209,7 +204,7 @@ namespace TimerDotNet
             {
                 this.timerNum = Convert.ToInt32(this.timer) - 1;
                 this.timerNum = FixTimer(this.timerNum);
-                this.timer = PreserveZeros(this.timerNum).ToString();
+                this.timer = PreserveZeros(this.timerNum);
                 timerBox.Text = this.timer;
             }
             else
@@ -227,7 +222,6 @@ namespace TimerDotNet
 
         private int FixTimer(int text)
         {
-            int returnText;
             string newText = text.ToString();
             int sec, min;
 
@@ -255,8 +249,7 @@ namespace TimerDotNet
                     text = text - 4000;
                 }
             }
-            returnText = text;
-            return returnText;
+            return text;
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
