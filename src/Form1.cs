@@ -21,7 +21,7 @@ namespace TimerDotNet
             Application.Exit();
         }
 
-        private bool startTimeButtonEnabled = true;
+        private bool startTimerButtonEnabled = true;
         private void startTimerButton_Click(object sender, EventArgs e)
         {
             if (timerBox.Text != "00:00:00")
@@ -29,7 +29,7 @@ namespace TimerDotNet
                 timerFinished.Visible = false;
                 timerBox.ReadOnly = true;
                 timerTimer.Enabled = true;
-                startTimeButtonEnabled = false;
+                startTimerButtonEnabled = false;
                 pauseTimerButton.Enabled = true;
                 stopTimerButton.Enabled = true;
             }
@@ -39,7 +39,7 @@ namespace TimerDotNet
 
         private void pauseTimerButton_EnabledChanged(object sender, EventArgs e)
         {
-            if (startTimerButton.Enabled == true && startTimeButtonEnabled == false)
+            if (startTimerButton.Enabled == true && startTimerButtonEnabled == false)
             {
                 startTimerButton.Enabled = false;
             }
@@ -68,7 +68,7 @@ namespace TimerDotNet
             timerTimer.Enabled = false;
             timerBox.ReadOnly = false;
             timerBox.Text = "00:00:00";
-            startTimeButtonEnabled = true;
+            startTimerButtonEnabled = true;
             startTimerButton.Enabled = true;
             pauseTimerButton.Enabled = false;
             stopTimerButton.Enabled = false;
@@ -157,36 +157,36 @@ namespace TimerDotNet
         }
 
 
-        private int FixTime(int text)
+        private int FixTime(int num)
         {
-            string newText = text.ToString();
+            string newText = num.ToString();
             int sec, min;
 
-            if (text.ToString().Length < 3)
+            if (num.ToString().Length < 3)
             {
-                if (text > 59)
+                if (num > 59)
                 {
-                    text = text + 40;
+                    num = num + 40;
                 }
             }
             else
             {
-                sec = Convert.ToInt32(newText.Substring(text.ToString().Length - 2, 2));
+                sec = Convert.ToInt32(newText.Substring(num.ToString().Length - 2, 2));
                 if (sec > 59)
                 {
-                    text = text + 40;
+                    num = num + 40;
                 }
             }
 
-            if (text.ToString().Length > 3)
+            if (num.ToString().Length > 3)
             {
-                min = Convert.ToInt32(text.ToString().Substring(text.ToString().Length - 4, 2));
+                min = Convert.ToInt32(num.ToString().Substring(num.ToString().Length - 4, 2));
                 if (min > 59)
                 {
-                    text = text + 4000;
+                    num = num + 4000;
                 }
             }
-            return text;
+            return num;
         }
 
         private void todoTab_Enter(object sender, EventArgs e)
@@ -194,24 +194,24 @@ namespace TimerDotNet
             MessageBox.Show("Coming Soon!");
         }
 
-        private string timer;
+        private string timerText;
         private int timerNum;
         private void timerTimer_Tick(object sender, EventArgs e)
         {
-            this.timer = timerBox.Text;
-            this.timer = StripColons(this.timer);
-            if (Convert.ToInt32(this.timer) != 0)
+            this.timerText = timerBox.Text;
+            this.timerText = StripColons(this.timerText);
+            if (Convert.ToInt32(this.timerText) != 0)
             {
-                this.timerNum = Convert.ToInt32(this.timer) - 1;
+                this.timerNum = Convert.ToInt32(this.timerText) - 1;
                 this.timerNum = FixTimer(this.timerNum);
-                this.timer = PreserveZeros(this.timerNum);
-                timerBox.Text = this.timer;
+                this.timerText = PreserveZeros(this.timerNum);
+                timerBox.Text = this.timerText;
             }
             else
             {
                 timerFinished.Visible = true;
                 timerBox.ReadOnly = false;
-                startTimeButtonEnabled = true;
+                startTimerButtonEnabled = true;
                 startTimerButton.Enabled = true;
                 pauseTimerButton.Enabled = false;
                 stopTimerButton.Enabled = false;
@@ -220,36 +220,36 @@ namespace TimerDotNet
             }
         }
 
-        private int FixTimer(int text)
+        private int FixTimer(int num)
         {
-            string newText = text.ToString();
+            string newText = num.ToString();
             int sec, min;
 
-            if (text.ToString().Length < 3)
+            if (num.ToString().Length < 3)
             {
-                if (text > 59)
+                if (num > 59)
                 {
-                    text = text - 40;
+                    num = num - 40;
                 }
             }
             else
             {
-                sec = Convert.ToInt32(newText.Substring(text.ToString().Length - 2, 2));
+                sec = Convert.ToInt32(newText.Substring(num.ToString().Length - 2, 2));
                 if (sec > 59)
                 {
-                    text = text - 40;
+                    num = num - 40;
                 }
             }
 
-            if (text.ToString().Length > 3)
+            if (num.ToString().Length > 3)
             {
-                min = Convert.ToInt32(newText.Substring(text.ToString().Length - 4, 2));
+                min = Convert.ToInt32(newText.Substring(num.ToString().Length - 4, 2));
                 if (min > 59)
                 {
-                    text = text - 4000;
+                    num = num - 4000;
                 }
             }
-            return text;
+            return num;
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
